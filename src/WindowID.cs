@@ -1,0 +1,3 @@
+public class WindowID {
+	public enum ID { Null, MainMenu, Credits }
+}
